@@ -7,10 +7,13 @@ namespace Crestron.SimplSharp
 {
 	public delegate void CTimerCallbackFunction(object userSpecific);
 
-	/// <summary>Fires its callback once after dueTime ms, or then every repeatPeriod ms, until disposed.</summary>
+	/// <summary>
+	/// Fires its callback once after dueTime ms, or then every repeatPeriod ms, until disposed. Each
+	/// timer has a thread of its own, so its firings are not held up by a busy thread pool.
+	/// </summary>
 	public class CTimer : IDisposable
 	{
-		private readonly Timer timer;
+		private readonly ManualResetEvent stopped = new ManualResetEvent(false);
 
 		public CTimer(CTimerCallbackFunction callback, long dueTime)
 			: this(callback, null, dueTime, Timeout.Infinite)
@@ -19,12 +22,19 @@ namespace Crestron.SimplSharp
 
 		public CTimer(CTimerCallbackFunction callback, object userSpecific, long dueTime, long repeatPeriod)
 		{
-			timer = new Timer(state => callback(state), userSpecific, dueTime, repeatPeriod);
+			new Thread(() =>
+			{
+				if (stopped.WaitOne((int)dueTime))
+					return;
+				do
+					callback(userSpecific);
+				while (repeatPeriod != Timeout.Infinite && !stopped.WaitOne((int)repeatPeriod));
+			}) { IsBackground = true }.Start();
 		}
 
 		public void Dispose()
 		{
-			timer.Dispose();
+			stopped.Set();
 		}
 	}
 
