@@ -46,17 +46,13 @@ public class EltarelTests
 	public void UnknownTokensSendNothing()
 	{
 		DrasalioEvsw21mv driver = new DrasalioEvsw21mv();
-		int sent = 0;
-		driver.TheSerialTXDelegate = text => sent++;
-		driver.CreateConnection(0, "NonSuch");
-		using (ConsoleCapture console = new ConsoleCapture())
+		string printed = Host.SendsNothing(driver, () =>
 		{
 			driver.SetInput("3");
 			driver.SetResolution("1024x768");
 			driver.SetOutputMode("Mosaic");
-			Assert.Equal(0, sent);
-			Assert.Contains("\"1024x768\"", console.Text);
-			Assert.Contains("\"Mosaic\"", console.Text);
-		}
+		});
+		Assert.Contains("\"1024x768\"", printed);
+		Assert.Contains("\"Mosaic\"", printed);
 	}
 }

@@ -98,19 +98,15 @@ public class GalbezaTests
 	public void UnknownTokensSendNothingAndARefusedConnectionReportsWhy()
 	{
 		DrasalioEvsp14vw driver = new DrasalioEvsp14vw();
-		int sent = 0;
-		driver.TheSerialTXDelegate = text => sent++;
-		driver.CreateConnection(0, "NonSuch");
-		using (ConsoleCapture console = new ConsoleCapture())
+		string printed = Host.SendsNothing(driver, () =>
 		{
 			driver.SetPreset("5x5");
 			driver.SetBezel("Z", 1);
 			driver.SetVolume("Bass", 1);
-			Assert.Equal(0, sent);
-			Assert.Contains("\"5x5\"", console.Text);
-			Assert.Contains("\"Z\"", console.Text);
-			Assert.Contains("\"Bass\"", console.Text);
-		}
+		});
+		Assert.Contains("\"5x5\"", printed);
+		Assert.Contains("\"Z\"", printed);
+		Assert.Contains("\"Bass\"", printed);
 
 		TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
 		closed.Start();

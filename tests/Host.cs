@@ -43,6 +43,20 @@ sealed class Host
 
 	public SerialInput Serial(string input) { return Module.Signal<SerialInput>(input); }
 
+	/// <summary>Runs the calls against a driver on serial, checks that they send nothing, and returns what they printed.</summary>
+	public static string SendsNothing(Rebrand.DrasalioDriver driver, Action calls)
+	{
+		int sent = 0;
+		driver.TheSerialTXDelegate = text => sent++;
+		driver.CreateConnection(0, "NonSuch");
+		using (ConsoleCapture console = new ConsoleCapture())
+		{
+			calls();
+			Assert.Equal(0, sent);
+			return console.Text;
+		}
+	}
+
 	public static bool WaitFor(Func<bool> condition)
 	{
 		for (int i = 0; i < 300 && !condition(); i++)

@@ -80,14 +80,18 @@ namespace Rebrand
 			}
 		}
 
-		/// <summary>Sends the command that the table holds for the token, or names the token in a debug line.</summary>
-		protected void SendFrom(Dictionary<string, string> table, string kind, string token)
+		/// <summary>
+		/// Sends the command that the table holds for the token, followed by the suffix, or names the
+		/// token in a debug line. Returns whether the token was in the table.
+		/// </summary>
+		protected bool SendFrom(Dictionary<string, string> table, string kind, string token, string suffix = "")
 		{
 			string command;
 			if (table.TryGetValue(token, out command))
-				Send(command);
+				Send(command + suffix);
 			else
 				debugger.PrintLine("Unknown " + kind + ": \"" + token + "\", nothing sent");
+			return command != null;
 		}
 
 		/// <summary>Sends one command line, ended by a carriage return, on the serial port or the socket.</summary>

@@ -53,11 +53,7 @@ namespace Rebrand
 		/// <summary>1 widens the bezel compensation on the axis, 0 narrows it.</summary>
 		public void SetBezel(string axis, ushort increase)
 		{
-			string command;
-			if (BezelAxes.TryGetValue(axis, out command))
-				Send(command + (increase != 0 ? " +" : " -"));
-			else
-				debugger.PrintLine("Unknown bezel axis: \"" + axis + "\", nothing sent");
+			SendFrom(BezelAxes, "bezel axis", axis, increase != 0 ? " +" : " -");
 		}
 
 		/// <summary>The tag "Vol" steps the volume, 1 up and 0 down; the empty tag toggles mute.</summary>

@@ -52,8 +52,7 @@ namespace Rebrand
 
 		public void SetOutputMode(string mode)
 		{
-			SendFrom(OutputModes, "output mode", mode);
-			if (OutputModes.ContainsKey(mode))
+			if (SendFrom(OutputModes, "output mode", mode))
 				outputMode = mode;
 		}
 
