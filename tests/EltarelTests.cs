@@ -49,10 +49,10 @@ public class EltarelTests
 		string printed = Host.SendsNothing(driver, () =>
 		{
 			driver.SetInput("3");
-			driver.SetResolution("1024x768");
+			driver.SetResolution("1024x762");
 			driver.SetOutputMode("Mosaic");
 		});
-		Assert.Contains("\"1024x768\"", printed);
+		Assert.Contains("\"1024x762\"", printed);
 		Assert.Contains("\"Mosaic\"", printed);
 	}
 }

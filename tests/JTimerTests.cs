@@ -34,6 +34,7 @@ public class JTimerTests
 		int calls = 0;
 		timer.Callback = t => Interlocked.Increment(ref calls);
 		timer.CreateTimerWithRepeat(10, 20);
+		timer.CreateTimerWithRepeat(10, 20);
 		Assert.True(Host.WaitFor(() => calls >= 3));
 		timer.Stop();
 		Thread.Sleep(50);

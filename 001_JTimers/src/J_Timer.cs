@@ -41,7 +41,8 @@ namespace J_Timers
 
 		public void Stop()
 		{
-			JanusTimer.Dispose();
+			if(null != JanusTimer)
+				JanusTimer.Dispose();
 		}
 
 		private void TimerCallback(object state)
@@ -61,6 +62,9 @@ namespace J_Timers
 			if(null == Callback) throw new System.Exception("Callback is null. Can not start a timer with a null value in Callback.");
 			_StartDelay = time;
 			_Repeat = repeat;
+			// A timer already running is replaced, so it is stopped first.
+			if(null != JanusTimer)
+				JanusTimer.Dispose();
 			// Zero selects the one-shot CTimer constructor.
 			if(0 == _Repeat)
 			{

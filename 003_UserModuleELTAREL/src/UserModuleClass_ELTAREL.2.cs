@@ -292,9 +292,7 @@ object SELECT_1024X768_OnPush_6 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         __context__.SourceCodeLine = 165;
-        // This token is passed as written and does not follow the button's name, so check it
-        // against the driver before changing either.
-        CSINSTANCE . SetResolution ( "1024x762") ; 
+        CSINSTANCE . SetResolution ( "1024x768") ; 
         
         
     }

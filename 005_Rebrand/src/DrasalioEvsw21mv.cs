@@ -17,11 +17,10 @@ namespace Rebrand
 			{ "1", "SOURCE 1" }, { "2", "SOURCE 2" },
 		};
 
-		// The module's SELECT_1024X768 button sends "1024x762"; its command selects 1024x768.
 		private static readonly Dictionary<string, string> Resolutions = new Dictionary<string, string>
 		{
 			{ "1080p", "OUT 1920X1080P" }, { "720p", "OUT 1280X720P" }, { "1080i", "OUT 1920X1080I" },
-			{ "1024x762", "OUT 1024X768" }, { "1360x768", "OUT 1360X768" },
+			{ "1024x768", "OUT 1024X768" }, { "1360x768", "OUT 1360X768" },
 		};
 
 		private static readonly Dictionary<string, string> OutputModes = new Dictionary<string, string>
