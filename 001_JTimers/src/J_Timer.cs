@@ -63,8 +63,7 @@ namespace J_Timers
 			_StartDelay = time;
 			_Repeat = repeat;
 			// A timer already running is replaced, so it is stopped first.
-			if(null != JanusTimer)
-				JanusTimer.Dispose();
+			Stop();
 			// Zero selects the one-shot CTimer constructor.
 			if(0 == _Repeat)
 			{
