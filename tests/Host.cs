@@ -48,7 +48,7 @@ sealed class Host
 	{
 		int sent = 0;
 		driver.TheSerialTXDelegate = text => sent++;
-		driver.CreateConnection(0, "NonSuch");
+		driver.CreateConnection(0, Rebrand.DrasalioDriver.SerialAddress);
 		using (ConsoleCapture console = new ConsoleCapture())
 		{
 			calls();
